@@ -6,4 +6,15 @@ namespace MoDoMania.UserControls
   /// Handler signature for value-change events, in sender-plus-arguments form.
   /// </summary>
   public delegate void ValueCHangedEventHandler(object sender, ValueChangedEventArgs e);
+
+  public class ValueChangedEventArgs : System.EventArgs
+  {
+    private int _Value;
+    public int Value { get { return _Value; } }
+
+    public ValueChangedEventArgs(int value)
+    {
+      _Value = value;
+    }
+  }
 }

@@ -1,0 +1,90 @@
+namespace MoDoMania.UserControls
+{
+    partial class UCSpeedSetup
+    {
+        /// <summary> 
+        /// Required designer variable.
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// Clean up any resources being used.
+        /// </summary>
+        /// <param name="disposing">true if managed resources should be disposed; otherwise, false.</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region Component Designer generated code
+
+        /// <summary> 
+        /// Required method for Designer support - do not modify 
+        /// the contents of this method with the code editor.
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.LDrz = new System.Windows.Forms.Label();
+            this.NUDFrq = new System.Windows.Forms.NumericUpDown();
+            this.LHz = new System.Windows.Forms.Label();
+            ((System.ComponentModel.ISupportInitialize)(this.NUDFrq)).BeginInit();
+            this.SuspendLayout();
+            // 
+            // LDrz
+            // 
+            this.LDrz.Dock = System.Windows.Forms.DockStyle.Left;
+            this.LDrz.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.LDrz.Location = new System.Drawing.Point(0, 0);
+            this.LDrz.Name = "LDrz";
+            this.LDrz.Size = new System.Drawing.Size(220, 60);
+            this.LDrz.TabIndex = 0;
+            this.LDrz.Text = "33.33 U/min";
+            this.LDrz.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            // 
+            // NUDFrq
+            // 
+            this.NUDFrq.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F);
+            this.NUDFrq.Increment = new decimal(new int[] { 100, 0, 0, 0 });
+            this.NUDFrq.Location = new System.Drawing.Point(230, 12);
+            this.NUDFrq.Name = "NUDFrq";
+            this.NUDFrq.Size = new System.Drawing.Size(200, 36);
+            this.NUDFrq.TabIndex = 1;
+            this.NUDFrq.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
+            this.NUDFrq.ValueChanged += new System.EventHandler(this.NUDFrq_ValueChanged);
+            // 
+            // LHz
+            // 
+            this.LHz.AutoSize = true;
+            this.LHz.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F);
+            this.LHz.Location = new System.Drawing.Point(436, 16);
+            this.LHz.Name = "LHz";
+            this.LHz.Size = new System.Drawing.Size(36, 25);
+            this.LHz.TabIndex = 2;
+            this.LHz.Text = "Hz";
+            // 
+            // UCSpeedSetup
+            // 
+            this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.Controls.Add(this.LHz);
+            this.Controls.Add(this.NUDFrq);
+            this.Controls.Add(this.LDrz);
+            this.Name = "UCSpeedSetup";
+            this.Size = new System.Drawing.Size(600, 60);
+            ((System.ComponentModel.ISupportInitialize)(this.NUDFrq)).EndInit();
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.Label LDrz;
+        private System.Windows.Forms.NumericUpDown NUDFrq;
+        private System.Windows.Forms.Label LHz;
+    }
+}
