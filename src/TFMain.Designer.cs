@@ -1176,6 +1176,7 @@ namespace MoDoMania
             this.PGrafFrame.Padding = new System.Windows.Forms.Padding(4, 6, 4, 6);
             this.PGrafFrame.Size = new System.Drawing.Size(1626, 410);
             this.PGrafFrame.TabIndex = 31;
+            this.PGrafFrame.SizeChanged += new System.EventHandler(this.PGraf_SizeChanged);
             // 
             // UCGraf
             // 
@@ -1245,6 +1246,7 @@ namespace MoDoMania
             this.SldGain.TickFrequency = 20;
             this.SldGain.TickStyle = System.Windows.Forms.TickStyle.Both;
             this.SldGain.Value = 190;
+            this.SldGain.MouseUp += new System.Windows.Forms.MouseEventHandler(this.SldAcc_MouseUp);
             // 
             // LGain
             // 
@@ -1285,6 +1287,7 @@ namespace MoDoMania
             this.SldBrk.TickFrequency = 100;
             this.SldBrk.TickStyle = System.Windows.Forms.TickStyle.TopLeft;
             this.SldBrk.Value = 900;
+            this.SldBrk.MouseUp += new System.Windows.Forms.MouseEventHandler(this.SldAcc_MouseUp);
             // 
             // LBrk
             // 
@@ -1324,6 +1327,7 @@ namespace MoDoMania
             this.SldAcc.TabIndex = 4;
             this.SldAcc.TickFrequency = 100;
             this.SldAcc.Value = 900;
+            this.SldAcc.MouseUp += new System.Windows.Forms.MouseEventHandler(this.SldAcc_MouseUp);
             // 
             // LAcc
             // 
@@ -1435,6 +1439,7 @@ namespace MoDoMania
             this.UCKeyDelay.Title = "Key Delay";
             this.UCKeyDelay.Unit = "s";
             this.UCKeyDelay.Value = 25;
+            this.UCKeyDelay.OnValueChanged += new MoDoMania.UserControls.ValueCHangedEventHandler(this.UCKeyDelay_OnValueChanged);
             // 
             // UCDimmDelay
             // 
