@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Windows.Forms;
+using System.Xml;
 using System.Xml.Serialization;
 
 namespace MoDoMania.Types
@@ -132,9 +133,14 @@ namespace MoDoMania.Types
 
     private void WriteFile()
     {
+      XmlWriterSettings settings = new XmlWriterSettings();
+      settings.Indent = true;
+      // Line breaks as character references, so an Info text comes back as it was.
+      settings.NewLineHandling = NewLineHandling.Entitize;
+
       Directory.CreateDirectory(Path.GetDirectoryName(Path.GetFullPath(_DBFile)));
-      using (FileStream fs = File.Create(_DBFile))
-        new XmlSerializer(typeof(List<TDBID>)).Serialize(fs, _Records);
+      using (XmlWriter writer = XmlWriter.Create(_DBFile, settings))
+        new XmlSerializer(typeof(List<TDBID>)).Serialize(writer, _Records);
     }
   }
 }
