@@ -30,7 +30,6 @@ namespace MoDoMania.UserControls
         {
             this.LDrz = new System.Windows.Forms.Label();
             this.NUDFrq = new System.Windows.Forms.NumericUpDown();
-            this.LHz = new System.Windows.Forms.Label();
             ((System.ComponentModel.ISupportInitialize)(this.NUDFrq)).BeginInit();
             this.SuspendLayout();
             // 
@@ -40,7 +39,7 @@ namespace MoDoMania.UserControls
             this.LDrz.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.LDrz.Location = new System.Drawing.Point(0, 0);
             this.LDrz.Name = "LDrz";
-            this.LDrz.Size = new System.Drawing.Size(220, 60);
+            this.LDrz.Size = new System.Drawing.Size(320, 83);
             this.LDrz.TabIndex = 0;
             this.LDrz.Text = "33.33 U/min";
             this.LDrz.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -49,32 +48,20 @@ namespace MoDoMania.UserControls
             // 
             this.NUDFrq.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F);
             this.NUDFrq.Increment = new decimal(new int[] { 100, 0, 0, 0 });
-            this.NUDFrq.Location = new System.Drawing.Point(230, 12);
+            this.NUDFrq.Location = new System.Drawing.Point(330, 18);
             this.NUDFrq.Name = "NUDFrq";
-            this.NUDFrq.Size = new System.Drawing.Size(200, 36);
+            this.NUDFrq.Size = new System.Drawing.Size(260, 44);
             this.NUDFrq.TabIndex = 1;
-            this.NUDFrq.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
             this.NUDFrq.ValueChanged += new System.EventHandler(this.NUDFrq_ValueChanged);
-            // 
-            // LHz
-            // 
-            this.LHz.AutoSize = true;
-            this.LHz.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F);
-            this.LHz.Location = new System.Drawing.Point(436, 16);
-            this.LHz.Name = "LHz";
-            this.LHz.Size = new System.Drawing.Size(36, 25);
-            this.LHz.TabIndex = 2;
-            this.LHz.Text = "Hz";
             // 
             // UCSpeedSetup
             // 
-            this.AutoScaleDimensions = new System.Drawing.SizeF(8F, 16F);
-            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.Controls.Add(this.LHz);
+            // Inherit: TFMain's scaling sizes the editor and its rows together.
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Inherit;
             this.Controls.Add(this.NUDFrq);
             this.Controls.Add(this.LDrz);
             this.Name = "UCSpeedSetup";
-            this.Size = new System.Drawing.Size(600, 60);
+            this.Size = new System.Drawing.Size(1326, 83);
             ((System.ComponentModel.ISupportInitialize)(this.NUDFrq)).EndInit();
             this.ResumeLayout(false);
             this.PerformLayout();
@@ -85,6 +72,5 @@ namespace MoDoMania.UserControls
 
         private System.Windows.Forms.Label LDrz;
         private System.Windows.Forms.NumericUpDown NUDFrq;
-        private System.Windows.Forms.Label LHz;
     }
 }
