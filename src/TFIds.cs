@@ -54,6 +54,7 @@ namespace MoDoMania
 
 		private void BtnClrOpHCnt_Click(object sender, EventArgs e)
 		{
+			ReadForm();
 			// Bit 0x01 selects the motor counter and 0x10 the PCB counter; a click comes from one
 			// button, so only one bit is set.
 			int Args = 0;

@@ -719,6 +719,7 @@ namespace MoDoMania
                 TSSLFrqAcc.Text = tmp[7].Trim();
                 FIds.LocalOpHCntMotor = Convert.ToInt32(tmp[8].Trim());
                 FIds.LocalOpHCntPCB = Convert.ToInt32(tmp[9].Trim());
+                FIds.ReadForm();
                 FIds.UpdateForm();
 
                 // The configuration lines sent before this echo have already been copied into

@@ -322,13 +322,20 @@ namespace MoDoMania.Tests
 
             using (Rig.Answer(d =>
             {
-                serNo = Rig.Get<TDBIDs>(d, "_DBIds").Data.SerNo.ToString();
-                Rig.Click(d, "BtnClrOpHCnt_Click", "BtnClrOpHCntMotor");
+                Rig.Get<TextBox>(d, "TBIdCounter").Text = "042";
                 Rig.Get<TextBox>(d, "TBSurName").Text = "Muster";
+                Rig.Click(d, "BtnClrOpHCnt_Click", "BtnClrOpHCntMotor");
+                Rig.Run(f, 20);
+                serNo = Rig.Get<TDBIDs>(d, "_DBIds").Data.SerNo.ToString();
+                Rig.Get<TextBox>(d, "TBCity").Text = "Bonn";
+                Rig.Click(f, "BtnRemote_Click", "BtnOff");
+                Rig.Run(f, 5);
                 Rig.Click(d, "BtnOK_Click", "BtnOK");
             }))
                 Rig.Type(f, "rhb\r");
             Rig.Run(f, 20);
+
+            Assert.EndsWith("042", serNo);
 
             Assert.Contains("<IDS: " + serNo + " ", Rig.Sim(f).Sim("<Cmd999:>"));
             Assert.Equal(serNo, Rig.Cfg(f).IDs.IDNo);
@@ -339,10 +346,10 @@ namespace MoDoMania.Tests
                 Rig.Click(d, "BtnNew_Click", "BtnNew");
                 Rig.Get<TextBox>(d, "TBFind").Text = "MUSTER";
                 Rig.Call(d, "TBFind_KeyPress", null, new KeyPressEventArgs('\r'));
-                surName = Rig.Text(d, "TBSurName") + " " + Rig.Text(d, "LFndCnt");
+                surName = Rig.Text(d, "TBSurName") + " " + Rig.Text(d, "TBCity") + " " + Rig.Text(d, "LFndCnt");
             }))
                 Rig.Type(f, "rhb\r");
-            Assert.Equal("Muster / 1", surName);
+            Assert.Equal("Muster Bonn / 1", surName);
         }
 
         [Fact]
