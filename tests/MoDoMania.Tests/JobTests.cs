@@ -223,7 +223,7 @@ namespace MoDoMania.Tests
             TMotSim sim = Rig.Sim(f);
             sim.Sim("<Cmd900: 16>");
             for (int i = 0; i < 12; i++) sim.Sim("<Cmd001:>");
-            Rig.Set(sim, "_Last", DateTime.Now.AddSeconds(-3725));
+            Rig.Set(sim, "_Last", DateTime.Now.AddSeconds(-3725.5));
 
             Rig.Run(f, 30);
 
