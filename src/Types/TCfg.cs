@@ -19,10 +19,6 @@ namespace MoDoMania.Types
     [XmlIgnore]
     public TIDs IDs { get { return _IDs; } set { _IDs = value; } }
 
-    public TCfg()
-    {
-    }
-
     /// <summary>
     /// Copies into the existing objects, so references held by the form and dialogs stay live.
     /// </summary>
