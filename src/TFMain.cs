@@ -98,7 +98,6 @@ namespace MoDoMania
         private TCfg _CfgFile = new TCfg();
         private TCfg _CfgHelp = new TCfg();
         private string _PassWord = "";
-        private bool _ReadCfgActOnly = false;
         private int _FrqAct;
         public int FrqAct
         {
@@ -678,9 +677,8 @@ namespace MoDoMania
                     break;
                 default:
                     _CfgHelp.ReadString(cmdstr);
-                    // The flag reflects the most recent SendCmd call, not the command this line
-                    // answers. After a cmd 2 request only CopyAct is applied.
-                    if (_ReadCfgActOnly)
+                    // An OPHCNTACT line (cmd 2 reply) carries only the actual counts.
+                    if ("OPHCNTACT:" == key)
                     {
                         _Cfg.CopyAct(_CfgHelp);
                     }
@@ -769,9 +767,6 @@ namespace MoDoMania
         }
         private void SendCmd(int cmd, bool cueforce = false)
         {
-            // Every call resets the flag, so any later command switches the interpreter back to
-            // full copies.
-            _ReadCfgActOnly = (2 == cmd);
             // The d3 format pads to three digits, so cmd 1 becomes "<Cmd001:>". cueforce uses
             // AddToSend instead of AddUniqueToSend.
             if (false == cueforce)

@@ -87,6 +87,21 @@ namespace MoDoMania.Tests
         }
 
         [Fact]
+        public void Upload_KeepsAnEditedSpeedThroughCmd2RepliesWhileStatusPollsGoOut()
+        {
+            TFMain f = Rig.Main();
+            Rig.Download(f);
+            Rig.Get<NumericUpDown>(Rig.Get<UCSpeedSetup>(f, "UCSpd45"), "NUDFrq").Value = 170000;
+            Rig.Get<TabControl>(f, "TCSetup").SelectedTab = Rig.Get<TabPage>(f, "TPOpHCnt");
+            Rig.Run(f, 30);
+
+            Rig.Call(f, "TsBtnUpload_Click", null, EventArgs.Empty);
+            Rig.Run(f, 60);
+
+            Assert.Contains("<SPEED: 0 50000 100000 170000 234000 ", Rig.Sim(f).Sim("<Cmd400:>"));
+        }
+
+        [Fact]
         public void LoadFile_FillsTheFormAndTitle()
         {
             string file = Rig.TempFile(".mss");
