@@ -50,6 +50,7 @@ namespace MoDoMania
 		{
 			_DBIds.DBFile = "";
 			_DBIds.NewId();
+			UpdateForm();
 		}
 
 		private void BtnClrOpHCnt_Click(object sender, EventArgs e)
