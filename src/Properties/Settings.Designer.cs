@@ -15,7 +15,7 @@ namespace MoDoMania.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("900, 800")]
+        [global::System.Configuration.DefaultSettingValueAttribute("1150, 950")]
         public global::System.Drawing.Size FMainSize {
             get {
                 return ((global::System.Drawing.Size)(this["FMainSize"]));
