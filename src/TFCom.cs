@@ -31,6 +31,7 @@ namespace MoDoMania
         TMotSim MotSim = new TMotSim();
         int _TimeOut;
         string _RecBuf;
+        readonly object _RecLock = new object();
         #endregion
 
         #region Public Method
@@ -111,7 +112,8 @@ namespace MoDoMania
 
         private void SPCom_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
-            _RecBuf += SPCom.ReadExisting().ToString();
+            string rec = SPCom.ReadExisting().ToString();
+            lock (_RecLock) _RecBuf += rec;
         }
 
         #endregion
@@ -127,9 +129,12 @@ namespace MoDoMania
         private void Timer_Tick(object sender, EventArgs e)
         {
             // DataReceived runs on a worker thread, so received text is held in _RecBuf and moved
-            // into TBRec here, on the UI thread.
-            TBRec.Text += _RecBuf;
-            _RecBuf = "";
+            // into TBRec here, on the UI thread; the lock keeps text that arrives meanwhile.
+            lock (_RecLock)
+            {
+                TBRec.Text += _RecBuf;
+                _RecBuf = "";
+            }
 
             if (0 < _TimeOut)
             {
@@ -225,7 +230,7 @@ namespace MoDoMania
                 return -1;
             }
 
-            if (0 < endIndex)
+            if (0 <= endIndex)
             {
                 if (0 <= openIndex && openIndex < endIndex)
                 {
@@ -307,7 +312,7 @@ namespace MoDoMania
             int pos = send.IndexOf("<");
             // When send begins with '<', its first eight characters find the last queued command
             // with the same start. That command is replaced up to its '>'.
-            string s = send.Substring(pos, pos + 8);
+            string s = send.Substring(pos, 8);
             pos = st.LastIndexOf(s);
             if (0 <= pos)
             {

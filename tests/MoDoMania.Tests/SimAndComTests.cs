@@ -83,6 +83,8 @@ namespace MoDoMania.Tests
             Assert.Equal("<Cmd901: 9 8 7 6 ><Cmd001:><Cmd902: 1 2 3 4 >", com.Send);
             com.AddUniqueToSend("<Cmd001:>");
             Assert.Equal(3, com.Send.Split('<').Length - 1);
+            com.AddOrReplaceToSend("\r\n<Cmd902: 5 6 7 8 >");
+            Assert.Equal("<Cmd901: 9 8 7 6 ><Cmd001:>\r\n<Cmd902: 5 6 7 8 >", com.Send);
         }
 
         [Fact]
@@ -106,6 +108,11 @@ namespace MoDoMania.Tests
             Rig.Call(com, "Timer_Tick", null, EventArgs.Empty);
             Assert.Equal(15, com.TimeOut);
             Assert.Equal("", com.Send);
+
+            com.AddToSend("><Cmd001:>");
+            Assert.Equal(0, Rig.Call(com, "Sender"));
+            Assert.Equal("<Cmd001:>", com.Send);
+            com.Send = "";
 
             com.AddToSend("no bracket");
             Assert.Equal(-1, Rig.Call(com, "Sender"));
