@@ -697,7 +697,7 @@ namespace MoDoMania
             // Fields after the keyword are: 1 command echo, 2 set index from 0, 3 pickup index
             // from 0, 4 speed times 100, 5 target frequency, 6 actual frequency, 7 dynamic, 8 and
             // 9 the local motor and PCB hour counts.
-            if (7 <= tmp.Length)
+            if (10 <= tmp.Length)
             {
                 cmd = Convert.ToInt32(tmp[1]);
                 Set = Convert.ToInt16(tmp[2].Trim());

@@ -172,6 +172,10 @@ namespace MoDoMania.Tests
             Assert.Equal(Color.LightYellow, Rig.Get<Button>(f, "BtnNdl2").BackColor);
             Assert.Equal(Color.LightYellow, Rig.Get<Button>(f, "BtnSet3").BackColor);
             Assert.Equal("Set 3", Rig.Text(f, "TSLSet"));
+
+            Rig.Get<TextBox>(f.FCom, "TBRec").Text += "<STATUS: 1 0 0 4500 135000 135000 900>";
+            Rig.Run(f, 1);
+            Assert.Equal("Set 3", Rig.Text(f, "TSLSet"));
         }
 
         [Fact]
