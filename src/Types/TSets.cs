@@ -163,12 +163,11 @@ namespace MoDoMania.Types
       if ((key != "SPEED:") && (key != "OPHCNT:") && (key != "OPHCNTACT:"))
         return -2;
 
-      str = str.Substring(idx + 1).Trim();
+      // The added space ends a set number that has no values after it.
+      str = str.Substring(idx + 1).Trim() + " ";
 
       idx = str.IndexOf(" ");
 
-      // A space must follow the set number. Without one, idx is -1 and Substring throws, and
-      // nothing here catches it.
       string ss = str.Substring(0, idx);
       str = str.Substring(idx + 1).Trim();
 

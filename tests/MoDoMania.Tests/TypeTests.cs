@@ -54,6 +54,7 @@ namespace MoDoMania.Tests
             TCfg before = new TCfg();
             before.Copy(cfg);
             Assert.Equal(-2, cfg.ReadString("FOO: 1 2 3"));
+            Assert.Equal(-7, cfg.ReadString("SPEED: 1"));
             Assert.True(before.Equals(cfg));
         }
 
