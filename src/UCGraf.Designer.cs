@@ -17,6 +17,7 @@ namespace MoDoMania
             {
                 components.Dispose();
             }
+            if (disposing) _Bmp.Dispose();
             base.Dispose(disposing);
         }
 

@@ -130,14 +130,17 @@ namespace MoDoMania
                     Pen         pn      = new Pen(Color.Gray, 1);
                     // Blanking 20 pixels ahead erases the old trace before it is overdrawn; the
                     // red line marks the write position.
-                    gra.FillRectangle(new SolidBrush(Color.White), new Rectangle(_GrafX, 0, 20, PGraf.Height));
+                    gra.FillRectangle(Brushes.White, new Rectangle(_GrafX, 0, 20, PGraf.Height));
+                    pn.Dispose();
                     pn              = new Pen(Color.Red, 1);
                     gra.DrawLine(pn, _GrafX + 1, 0 , _GrafX + 1, PGraf.Height);
+                    pn.Dispose();
                     pn              = new Pen(Color.Gray, 1);
                     gra.DrawLine(pn, _GrafX - 1, _Graf780, _GrafX, g780);
                     gra.DrawLine(pn, _GrafX - 1, _Graf450, _GrafX, g450);
                     gra.DrawLine(pn, _GrafX - 1, _Graf330, _GrafX, g330);
                     gra.DrawLine(pn, _GrafX - 1, _Graf160, _GrafX, g160);
+                    pn.Dispose();
                     // Counts drawn segments only: every 50th gets a light-gray line, and every
                     // 100th gets a dark one and restarts the count.
                     if (0.0f == ++_GrafTCntr % 50)
@@ -152,9 +155,11 @@ namespace MoDoMania
                             pn          = new Pen(Color.LightGray, 3);
                         }
                         gra.DrawLine(pn, _GrafX, 0, _GrafX, PGraf.Height);
+                        pn.Dispose();
                     }
                     pn              = new Pen(Color.Blue, 3);
                     gra.DrawLine(pn, _GrafX - 1, _GrafTrg0, _GrafX, trgH);
+                    pn.Dispose();
                     // The actual trace is green only when it matches target exactly.
                     if (trg == act) pn              = new Pen(Color.Green, 3);
                     else            pn              = new Pen(Color.Orange, 3);
