@@ -175,7 +175,7 @@ namespace MoDoMania
             // If TBRec holds "xx<A1>rest", this returns "A1" and leaves "rest". With no '>', it
             // returns "" and leaves TBRec unchanged.
             int endIndex = TBRec.Text.IndexOf(">");
-            if (0 < endIndex)
+            if (0 <= endIndex)
             {
                 rec = TBRec.Text.Substring(0, endIndex + 1);
                 openIndex = rec.LastIndexOf("<");

@@ -113,6 +113,9 @@ namespace MoDoMania.Tests
             Assert.Equal(0, Rig.Call(com, "Sender"));
             Assert.Equal("<Cmd001:>", com.Send);
             com.Send = "";
+            Rig.Get<TextBox>(com, "TBRec").Text = "><STATUS: 1>";
+            com.NextString.ToString();
+            Assert.Equal("STATUS: 1", com.NextString);
 
             com.AddToSend("no bracket");
             Assert.Equal(-1, Rig.Call(com, "Sender"));
