@@ -1439,7 +1439,7 @@ namespace MoDoMania
             this.UCKeyDelay.Title = "Key Delay";
             this.UCKeyDelay.Unit = "s";
             this.UCKeyDelay.Value = 25;
-            this.UCKeyDelay.OnValueChanged += new MoDoMania.UserControls.ValueCHangedEventHandler(this.UCKeyDelay_OnValueChanged);
+            this.UCKeyDelay.OnValueChanged += new MoDoMania.UserControls.ValueChangedEventHandler(this.UCKeyDelay_OnValueChanged);
             // 
             // UCDimmDelay
             // 
@@ -1459,7 +1459,7 @@ namespace MoDoMania
             this.UCDimmDelay.Title = "Dimm Delay";
             this.UCDimmDelay.Unit = "s";
             this.UCDimmDelay.Value = 20;
-            this.UCDimmDelay.OnValueChanged += new MoDoMania.UserControls.ValueCHangedEventHandler(this.UCDimm_OnValueChanged);
+            this.UCDimmDelay.OnValueChanged += new MoDoMania.UserControls.ValueChangedEventHandler(this.UCDimm_OnValueChanged);
             // 
             // UCDimmMax
             // 
@@ -1479,7 +1479,7 @@ namespace MoDoMania
             this.UCDimmMax.Title = "Dimm Max";
             this.UCDimmMax.Unit = "%";
             this.UCDimmMax.Value = 999;
-            this.UCDimmMax.OnValueChanged += new MoDoMania.UserControls.ValueCHangedEventHandler(this.UCDimm_OnValueChanged);
+            this.UCDimmMax.OnValueChanged += new MoDoMania.UserControls.ValueChangedEventHandler(this.UCDimm_OnValueChanged);
             // 
             // UCDimmMin
             // 
@@ -1499,7 +1499,7 @@ namespace MoDoMania
             this.UCDimmMin.Title = "Dimm Min";
             this.UCDimmMin.Unit = "%";
             this.UCDimmMin.Value = 199;
-            this.UCDimmMin.OnValueChanged += new MoDoMania.UserControls.ValueCHangedEventHandler(this.UCDimm_OnValueChanged);
+            this.UCDimmMin.OnValueChanged += new MoDoMania.UserControls.ValueChangedEventHandler(this.UCDimm_OnValueChanged);
             // 
             // UCOpHCntNeedle2
             // 
@@ -1602,7 +1602,7 @@ namespace MoDoMania
             this.UCOpHCntBelt.TabIndex = 10;
             this.UCOpHCntBelt.Title = "Belt";
             this.UCOpHCntBelt.Trg = 0;
-            this.UCOpHCntBelt.OnTrgChange += new MoDoMania.UserControls.UCOpHCntSetup.ValueCHangedEventHandler(this.OnOpHCntTrg_Changed);
+            this.UCOpHCntBelt.OnTrgChange += new MoDoMania.UserControls.UCOpHCntSetup.ValueChangedEventHandler(this.OnOpHCntTrg_Changed);
             // 
             // TFMain
             // 

@@ -62,7 +62,7 @@ namespace MoDoMania.UserControls
             set { this.CBClearAct.Checked = value; }
         }
 
-        public  event   ValueCHangedEventHandler    OnTrgChange;
+        public  event   ValueChangedEventHandler    OnTrgChange;
         //
         // Events
         //
@@ -98,7 +98,7 @@ namespace MoDoMania.UserControls
         public class ValueChangedEventArgs : EventArgs
         {
             private     int     _Value;
-            public      int     Vlaue   { get { return this._Value; } }
+            public      int     Value   { get { return this._Value; } }
 
             public ValueChangedEventArgs(int val)
             {
@@ -106,7 +106,7 @@ namespace MoDoMania.UserControls
             }
         }
 
-        public delegate void ValueCHangedEventHandler(object sender, ValueChangedEventArgs e);
+        public delegate void ValueChangedEventHandler(object sender, ValueChangedEventArgs e);
 
         private void TBOpHCntTrg_TextChanged(object sender, EventArgs e)
         {

@@ -33,7 +33,7 @@ namespace MoDoMania.UserControls
         /// <summary>
         /// Raised only when the user moves the slider (Scroll), not when the program sets Value.
         /// </summary>
-        public event ValueCHangedEventHandler OnValueChanged;
+        public event ValueChangedEventHandler OnValueChanged;
         //
         // Events
         //

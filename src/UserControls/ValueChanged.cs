@@ -5,7 +5,7 @@ namespace MoDoMania.UserControls
   /// <summary>
   /// Handler signature for value-change events, in sender-plus-arguments form.
   /// </summary>
-  public delegate void ValueCHangedEventHandler(object sender, ValueChangedEventArgs e);
+  public delegate void ValueChangedEventHandler(object sender, ValueChangedEventArgs e);
 
   public class ValueChangedEventArgs : System.EventArgs
   {
