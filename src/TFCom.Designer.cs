@@ -25,7 +25,7 @@ namespace MoDoMania
             this.BtnStopStart = new System.Windows.Forms.Button();
             this.BtnClr = new System.Windows.Forms.Button();
             this.LLineCnt = new System.Windows.Forms.Label();
-            this.LLineCnTitle = new System.Windows.Forms.Label();
+            this.LLineCntTitle = new System.Windows.Forms.Label();
             this.Splitter1 = new System.Windows.Forms.Splitter();
             this.RBRec = new System.Windows.Forms.GroupBox();
             this.TBRec = new System.Windows.Forms.TextBox();
@@ -70,7 +70,7 @@ namespace MoDoMania
             this.PLogCtrl.Controls.Add(this.BtnStopStart);
             this.PLogCtrl.Controls.Add(this.BtnClr);
             this.PLogCtrl.Controls.Add(this.LLineCnt);
-            this.PLogCtrl.Controls.Add(this.LLineCnTitle);
+            this.PLogCtrl.Controls.Add(this.LLineCntTitle);
             this.PLogCtrl.Dock = System.Windows.Forms.DockStyle.Top;
             this.PLogCtrl.Location = new System.Drawing.Point(0, 0);
             this.PLogCtrl.Margin = new System.Windows.Forms.Padding(0, 2, 0, 2);
@@ -132,15 +132,15 @@ namespace MoDoMania
             this.LLineCnt.TabIndex = 1;
             this.LLineCnt.Text = "xxx / xxx";
             // 
-            // LLineCnTitle
+            // LLineCntTitle
             // 
-            this.LLineCnTitle.AutoSize = true;
-            this.LLineCnTitle.Location = new System.Drawing.Point(3, 2);
-            this.LLineCnTitle.Name = "LLineCnTitle";
-            this.LLineCnTitle.Padding = new System.Windows.Forms.Padding(3, 8, 0, 2);
-            this.LLineCnTitle.Size = new System.Drawing.Size(54, 30);
-            this.LLineCnTitle.TabIndex = 0;
-            this.LLineCnTitle.Text = "Lines:";
+            this.LLineCntTitle.AutoSize = true;
+            this.LLineCntTitle.Location = new System.Drawing.Point(3, 2);
+            this.LLineCntTitle.Name = "LLineCntTitle";
+            this.LLineCntTitle.Padding = new System.Windows.Forms.Padding(3, 8, 0, 2);
+            this.LLineCntTitle.Size = new System.Drawing.Size(54, 30);
+            this.LLineCntTitle.TabIndex = 0;
+            this.LLineCntTitle.Text = "Lines:";
             // 
             // Splitter1
             // 
@@ -257,7 +257,7 @@ namespace MoDoMania
         private System.Windows.Forms.Button BtnStopStart;
         private System.Windows.Forms.Button BtnClr;
         private System.Windows.Forms.Label LLineCnt;
-        private System.Windows.Forms.Label LLineCnTitle;
+        private System.Windows.Forms.Label LLineCntTitle;
         private System.Windows.Forms.Splitter Splitter1;
         private System.Windows.Forms.GroupBox RBRec;
         private System.Windows.Forms.TextBox TBRec;

@@ -36,7 +36,7 @@ namespace MoDoMania
 			this.TBIdMonth = new System.Windows.Forms.TextBox();
 			this.TBIdYear = new System.Windows.Forms.TextBox();
 			this.LFirstName = new System.Windows.Forms.Label();
-			this.PCostumer = new System.Windows.Forms.Panel();
+			this.PCustomer = new System.Windows.Forms.Panel();
 			this.TBCell = new System.Windows.Forms.TextBox();
 			this.LCell = new System.Windows.Forms.Label();
 			this.TBPhone = new System.Windows.Forms.TextBox();
@@ -71,7 +71,7 @@ namespace MoDoMania
 			this.loadToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
 			this.PButtons.SuspendLayout();
 			this.panel1.SuspendLayout();
-			this.PCostumer.SuspendLayout();
+			this.PCustomer.SuspendLayout();
 			this.PSearch.SuspendLayout();
 			this.PInfoFrame.SuspendLayout();
 			this.menuStrip1.SuspendLayout();
@@ -314,31 +314,31 @@ namespace MoDoMania
 			this.LFirstName.TabIndex = 16;
 			this.LFirstName.Text = "Vorname:";
 			// 
-			// PCostumer
+			// PCustomer
 			// 
-			this.PCostumer.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
-			this.PCostumer.Controls.Add(this.TBCell);
-			this.PCostumer.Controls.Add(this.LCell);
-			this.PCostumer.Controls.Add(this.TBPhone);
-			this.PCostumer.Controls.Add(this.LPhone);
-			this.PCostumer.Controls.Add(this.TBCountry);
-			this.PCostumer.Controls.Add(this.LCountry);
-			this.PCostumer.Controls.Add(this.TBZip);
-			this.PCostumer.Controls.Add(this.LZip);
-			this.PCostumer.Controls.Add(this.TBCity);
-			this.PCostumer.Controls.Add(this.LCity);
-			this.PCostumer.Controls.Add(this.TBStreet);
-			this.PCostumer.Controls.Add(this.LStreet);
-			this.PCostumer.Controls.Add(this.TBSurName);
-			this.PCostumer.Controls.Add(this.LSurName);
-			this.PCostumer.Controls.Add(this.TBFirstName);
-			this.PCostumer.Controls.Add(this.LFirstName);
-			this.PCostumer.Dock = System.Windows.Forms.DockStyle.Top;
-			this.PCostumer.Location = new System.Drawing.Point(0, 114);
-			this.PCostumer.Margin = new System.Windows.Forms.Padding(2);
-			this.PCostumer.Name = "PCostumer";
-			this.PCostumer.Size = new System.Drawing.Size(306, 246);
-			this.PCostumer.TabIndex = 17;
+			this.PCustomer.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
+			this.PCustomer.Controls.Add(this.TBCell);
+			this.PCustomer.Controls.Add(this.LCell);
+			this.PCustomer.Controls.Add(this.TBPhone);
+			this.PCustomer.Controls.Add(this.LPhone);
+			this.PCustomer.Controls.Add(this.TBCountry);
+			this.PCustomer.Controls.Add(this.LCountry);
+			this.PCustomer.Controls.Add(this.TBZip);
+			this.PCustomer.Controls.Add(this.LZip);
+			this.PCustomer.Controls.Add(this.TBCity);
+			this.PCustomer.Controls.Add(this.LCity);
+			this.PCustomer.Controls.Add(this.TBStreet);
+			this.PCustomer.Controls.Add(this.LStreet);
+			this.PCustomer.Controls.Add(this.TBSurName);
+			this.PCustomer.Controls.Add(this.LSurName);
+			this.PCustomer.Controls.Add(this.TBFirstName);
+			this.PCustomer.Controls.Add(this.LFirstName);
+			this.PCustomer.Dock = System.Windows.Forms.DockStyle.Top;
+			this.PCustomer.Location = new System.Drawing.Point(0, 114);
+			this.PCustomer.Margin = new System.Windows.Forms.Padding(2);
+			this.PCustomer.Name = "PCustomer";
+			this.PCustomer.Size = new System.Drawing.Size(306, 246);
+			this.PCustomer.TabIndex = 17;
 			// 
 			// TBCell
 			// 
@@ -676,7 +676,7 @@ namespace MoDoMania
 			this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
 			this.ClientSize = new System.Drawing.Size(306, 561);
 			this.Controls.Add(this.PInfoFrame);
-			this.Controls.Add(this.PCostumer);
+			this.Controls.Add(this.PCustomer);
 			this.Controls.Add(this.panel1);
 			this.Controls.Add(this.menuStrip1);
 			this.Controls.Add(this.PSearch);
@@ -689,8 +689,8 @@ namespace MoDoMania
 			this.PButtons.ResumeLayout(false);
 			this.panel1.ResumeLayout(false);
 			this.panel1.PerformLayout();
-			this.PCostumer.ResumeLayout(false);
-			this.PCostumer.PerformLayout();
+			this.PCustomer.ResumeLayout(false);
+			this.PCustomer.PerformLayout();
 			this.PSearch.ResumeLayout(false);
 			this.PSearch.PerformLayout();
 			this.PInfoFrame.ResumeLayout(false);
@@ -715,7 +715,7 @@ namespace MoDoMania
 		private System.Windows.Forms.TextBox TBIdMonth;
 		private System.Windows.Forms.TextBox TBIdYear;
 		private System.Windows.Forms.Label LFirstName;
-		private System.Windows.Forms.Panel PCostumer;
+		private System.Windows.Forms.Panel PCustomer;
 		private System.Windows.Forms.TextBox TBSurName;
 		private System.Windows.Forms.Label LSurName;
 		private System.Windows.Forms.TextBox TBFirstName;

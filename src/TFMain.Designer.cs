@@ -56,7 +56,7 @@ namespace MoDoMania
             this.toolStripSeparator2 = new System.Windows.Forms.ToolStripSeparator();
             this.TSTBInfo = new System.Windows.Forms.ToolStripTextBox();
             this.toolStripSeparator3 = new System.Windows.Forms.ToolStripSeparator();
-            this.TSBtnHHelp = new System.Windows.Forms.ToolStripButton();
+            this.TSBtnHelp = new System.Windows.Forms.ToolStripButton();
             this.TsBtnSet1 = new System.Windows.Forms.ToolStripButton();
             this.TsBtnSet2 = new System.Windows.Forms.ToolStripButton();
             this.TsBtnSet3 = new System.Windows.Forms.ToolStripButton();
@@ -133,7 +133,7 @@ namespace MoDoMania
             this.PGrafFrame = new System.Windows.Forms.Panel();
             this.UCGraf = new UCGraf();
             this.LGraf = new System.Windows.Forms.Label();
-            this.PDnyamic = new System.Windows.Forms.Panel();
+            this.PDynamic = new System.Windows.Forms.Panel();
             this.panel2 = new System.Windows.Forms.Panel();
             this.SldGain = new System.Windows.Forms.TrackBar();
             this.LGain = new System.Windows.Forms.Label();
@@ -177,7 +177,7 @@ namespace MoDoMania
             this.PInfo.SuspendLayout();
             this.PDynAndGraph.SuspendLayout();
             this.PGrafFrame.SuspendLayout();
-            this.PDnyamic.SuspendLayout();
+            this.PDynamic.SuspendLayout();
             this.panel2.SuspendLayout();
             ((System.ComponentModel.ISupportInitialize)(this.SldGain)).BeginInit();
             this.PBrk.SuspendLayout();
@@ -209,7 +209,7 @@ namespace MoDoMania
             this.toolStripSeparator2,
             this.TSTBInfo,
             this.toolStripSeparator3,
-            this.TSBtnHHelp,
+            this.TSBtnHelp,
             this.TsBtnSet1,
             this.TsBtnSet2,
             this.TsBtnSet3});
@@ -325,17 +325,17 @@ namespace MoDoMania
             this.toolStripSeparator3.Name = "toolStripSeparator3";
             this.toolStripSeparator3.Size = new System.Drawing.Size(6, 90);
             // 
-            // TSBtnHHelp
+            // TSBtnHelp
             // 
-            this.TSBtnHHelp.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-            this.TSBtnHHelp.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
-            this.TSBtnHHelp.Image = ((System.Drawing.Image)(resources.GetObject("TSBtnHHelp.Image")));
-            this.TSBtnHHelp.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
-            this.TSBtnHHelp.ImageTransparentColor = System.Drawing.Color.White;
-            this.TSBtnHHelp.Name = "TSBtnHHelp";
-            this.TSBtnHHelp.Size = new System.Drawing.Size(68, 84);
-            this.TSBtnHHelp.Text = "Show About";
-            this.TSBtnHHelp.Click += new System.EventHandler(this.TSBtnHelp_Click);
+            this.TSBtnHelp.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+            this.TSBtnHelp.DisplayStyle = System.Windows.Forms.ToolStripItemDisplayStyle.Image;
+            this.TSBtnHelp.Image = ((System.Drawing.Image)(resources.GetObject("TSBtnHelp.Image")));
+            this.TSBtnHelp.ImageScaling = System.Windows.Forms.ToolStripItemImageScaling.None;
+            this.TSBtnHelp.ImageTransparentColor = System.Drawing.Color.White;
+            this.TSBtnHelp.Name = "TSBtnHelp";
+            this.TSBtnHelp.Size = new System.Drawing.Size(68, 84);
+            this.TSBtnHelp.Text = "Show About";
+            this.TSBtnHelp.Click += new System.EventHandler(this.TSBtnHelp_Click);
             // 
             // TsBtnSet1
             // 
@@ -1157,7 +1157,7 @@ namespace MoDoMania
             // PDynAndGraph
             // 
             this.PDynAndGraph.Controls.Add(this.PGrafFrame);
-            this.PDynAndGraph.Controls.Add(this.PDnyamic);
+            this.PDynAndGraph.Controls.Add(this.PDynamic);
             this.PDynAndGraph.Dock = System.Windows.Forms.DockStyle.Fill;
             this.PDynAndGraph.Location = new System.Drawing.Point(4, 696);
             this.PDynAndGraph.Name = "PDynAndGraph";
@@ -1203,20 +1203,20 @@ namespace MoDoMania
             this.LGraf.Text = "Graf";
             this.LGraf.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
             // 
-            // PDnyamic
+            // PDynamic
             // 
-            this.PDnyamic.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
-            this.PDnyamic.Controls.Add(this.panel2);
-            this.PDnyamic.Controls.Add(this.PBrk);
-            this.PDnyamic.Controls.Add(this.PAcc);
-            this.PDnyamic.Controls.Add(this.LDynamic);
-            this.PDnyamic.Dock = System.Windows.Forms.DockStyle.Left;
-            this.PDnyamic.Location = new System.Drawing.Point(0, 0);
-            this.PDnyamic.Margin = new System.Windows.Forms.Padding(4, 2, 4, 2);
-            this.PDnyamic.Name = "PDnyamic";
-            this.PDnyamic.Padding = new System.Windows.Forms.Padding(4, 6, 4, 6);
-            this.PDnyamic.Size = new System.Drawing.Size(290, 410);
-            this.PDnyamic.TabIndex = 30;
+            this.PDynamic.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
+            this.PDynamic.Controls.Add(this.panel2);
+            this.PDynamic.Controls.Add(this.PBrk);
+            this.PDynamic.Controls.Add(this.PAcc);
+            this.PDynamic.Controls.Add(this.LDynamic);
+            this.PDynamic.Dock = System.Windows.Forms.DockStyle.Left;
+            this.PDynamic.Location = new System.Drawing.Point(0, 0);
+            this.PDynamic.Margin = new System.Windows.Forms.Padding(4, 2, 4, 2);
+            this.PDynamic.Name = "PDynamic";
+            this.PDynamic.Padding = new System.Windows.Forms.Padding(4, 6, 4, 6);
+            this.PDynamic.Size = new System.Drawing.Size(290, 410);
+            this.PDynamic.TabIndex = 30;
             // 
             // panel2
             // 
@@ -1648,7 +1648,7 @@ namespace MoDoMania
             this.PInfo.PerformLayout();
             this.PDynAndGraph.ResumeLayout(false);
             this.PGrafFrame.ResumeLayout(false);
-            this.PDnyamic.ResumeLayout(false);
+            this.PDynamic.ResumeLayout(false);
             this.panel2.ResumeLayout(false);
             ((System.ComponentModel.ISupportInitialize)(this.SldGain)).EndInit();
             this.PBrk.ResumeLayout(false);
@@ -1684,7 +1684,7 @@ namespace MoDoMania
         private System.Windows.Forms.ToolStripMenuItem MIShowCom;
         private System.Windows.Forms.Panel PTop;
         private System.Windows.Forms.ToolStripTextBox TSTBInfo;
-        private System.Windows.Forms.ToolStripButton TSBtnHHelp;
+        private System.Windows.Forms.ToolStripButton TSBtnHelp;
         private System.Windows.Forms.ToolStripSeparator toolStripSeparator4;
         private System.Windows.Forms.ToolStripTextBox TSTBRec;
         private System.Windows.Forms.ToolStripTextBox TSTBSend;
@@ -1765,7 +1765,7 @@ namespace MoDoMania
         private UserControls.UCOpHCntSetup UCOpHCntBelt;
         private System.Windows.Forms.Splitter Splitter;
         private System.Windows.Forms.Panel PDynAndGraph;
-        private System.Windows.Forms.Panel PDnyamic;
+        private System.Windows.Forms.Panel PDynamic;
         private System.Windows.Forms.Panel panel2;
         private System.Windows.Forms.TrackBar SldGain;
         private System.Windows.Forms.Label LGain;

@@ -161,7 +161,7 @@ namespace MoDoMania
             _SecTick = 0;
             _FileName = "Unknown.mss";
             Text = "MoDoMania           " + _FileName;
-            PDnyamic.Visible = false;
+            PDynamic.Visible = false;
         }
         #endregion
         //==============================================================================
@@ -375,7 +375,7 @@ namespace MoDoMania
         {
             if (TPSpeed == TCSetup.SelectedTab)
             {
-                PDnyamic.Visible = true;
+                PDynamic.Visible = true;
                 UCGraf.Init(
                     UCSpd16.Frq,
                     UCSpd33.Frq,
@@ -384,7 +384,7 @@ namespace MoDoMania
             }
             else
             {
-                PDnyamic.Visible = false;
+                PDynamic.Visible = false;
                 // Outside the Speed tab, the graph shows the device baseline for the current set
                 // rather than the editors.
                 TSpdSet SpdSet = _CfgDose.Sets.GetSet(Set).SpeedSet;
