@@ -27,7 +27,7 @@ namespace MoDoMania
             this.LLineCnt = new System.Windows.Forms.Label();
             this.LLineCntTitle = new System.Windows.Forms.Label();
             this.Splitter1 = new System.Windows.Forms.Splitter();
-            this.RBRec = new System.Windows.Forms.GroupBox();
+            this.GBRec = new System.Windows.Forms.GroupBox();
             this.TBRec = new System.Windows.Forms.TextBox();
             this.Splitter2 = new System.Windows.Forms.Splitter();
             this.GBLog = new System.Windows.Forms.GroupBox();
@@ -36,7 +36,7 @@ namespace MoDoMania
             this.Timer = new System.Windows.Forms.Timer(this.components);
             this.GBSend.SuspendLayout();
             this.PLogCtrl.SuspendLayout();
-            this.RBRec.SuspendLayout();
+            this.GBRec.SuspendLayout();
             this.GBLog.SuspendLayout();
             this.SuspendLayout();
             // 
@@ -152,18 +152,18 @@ namespace MoDoMania
             this.Splitter1.TabIndex = 14;
             this.Splitter1.TabStop = false;
             // 
-            // RBRec
+            // GBRec
             // 
-            this.RBRec.Controls.Add(this.TBRec);
-            this.RBRec.Dock = System.Windows.Forms.DockStyle.Bottom;
-            this.RBRec.Location = new System.Drawing.Point(0, 535);
-            this.RBRec.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.RBRec.Name = "RBRec";
-            this.RBRec.Padding = new System.Windows.Forms.Padding(3, 2, 3, 2);
-            this.RBRec.Size = new System.Drawing.Size(578, 99);
-            this.RBRec.TabIndex = 15;
-            this.RBRec.TabStop = false;
-            this.RBRec.Text = "Rec";
+            this.GBRec.Controls.Add(this.TBRec);
+            this.GBRec.Dock = System.Windows.Forms.DockStyle.Bottom;
+            this.GBRec.Location = new System.Drawing.Point(0, 535);
+            this.GBRec.Margin = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.GBRec.Name = "GBRec";
+            this.GBRec.Padding = new System.Windows.Forms.Padding(3, 2, 3, 2);
+            this.GBRec.Size = new System.Drawing.Size(578, 99);
+            this.GBRec.TabIndex = 15;
+            this.GBRec.TabStop = false;
+            this.GBRec.Text = "Rec";
             // 
             // TBRec
             // 
@@ -228,7 +228,7 @@ namespace MoDoMania
             this.ClientSize = new System.Drawing.Size(578, 744);
             this.Controls.Add(this.GBLog);
             this.Controls.Add(this.Splitter2);
-            this.Controls.Add(this.RBRec);
+            this.Controls.Add(this.GBRec);
             this.Controls.Add(this.Splitter1);
             this.Controls.Add(this.GBSend);
             this.Controls.Add(this.PLogCtrl);
@@ -241,8 +241,8 @@ namespace MoDoMania
             this.GBSend.PerformLayout();
             this.PLogCtrl.ResumeLayout(false);
             this.PLogCtrl.PerformLayout();
-            this.RBRec.ResumeLayout(false);
-            this.RBRec.PerformLayout();
+            this.GBRec.ResumeLayout(false);
+            this.GBRec.PerformLayout();
             this.GBLog.ResumeLayout(false);
             this.GBLog.PerformLayout();
             this.ResumeLayout(false);
@@ -259,7 +259,7 @@ namespace MoDoMania
         private System.Windows.Forms.Label LLineCnt;
         private System.Windows.Forms.Label LLineCntTitle;
         private System.Windows.Forms.Splitter Splitter1;
-        private System.Windows.Forms.GroupBox RBRec;
+        private System.Windows.Forms.GroupBox GBRec;
         private System.Windows.Forms.TextBox TBRec;
         private System.Windows.Forms.Splitter Splitter2;
         private System.Windows.Forms.GroupBox GBLog;

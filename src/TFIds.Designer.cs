@@ -20,10 +20,10 @@ namespace MoDoMania
 			this.panel1 = new System.Windows.Forms.Panel();
 			this.BtnClrOpHCntPCB = new System.Windows.Forms.Button();
 			this.BtnClrOpHCntMotor = new System.Windows.Forms.Button();
-			this.label3 = new System.Windows.Forms.Label();
+			this.LOpHCntPCBTitle = new System.Windows.Forms.Label();
 			this.LOpHCntMotor = new System.Windows.Forms.Label();
 			this.LOpHCntPCB = new System.Windows.Forms.Label();
-			this.LDelOpHcnt = new System.Windows.Forms.Label();
+			this.LOpHCntMotorTitle = new System.Windows.Forms.Label();
 			this.BtnNew = new System.Windows.Forms.Button();
 			this.LIdCheck = new System.Windows.Forms.Label();
 			this.LIdDateCheck = new System.Windows.Forms.Label();
@@ -105,10 +105,10 @@ namespace MoDoMania
 			this.panel1.BorderStyle = System.Windows.Forms.BorderStyle.Fixed3D;
 			this.panel1.Controls.Add(this.BtnClrOpHCntPCB);
 			this.panel1.Controls.Add(this.BtnClrOpHCntMotor);
-			this.panel1.Controls.Add(this.label3);
+			this.panel1.Controls.Add(this.LOpHCntPCBTitle);
 			this.panel1.Controls.Add(this.LOpHCntMotor);
 			this.panel1.Controls.Add(this.LOpHCntPCB);
-			this.panel1.Controls.Add(this.LDelOpHcnt);
+			this.panel1.Controls.Add(this.LOpHCntMotorTitle);
 			this.panel1.Controls.Add(this.BtnNew);
 			this.panel1.Controls.Add(this.LIdCheck);
 			this.panel1.Controls.Add(this.LIdDateCheck);
@@ -147,15 +147,15 @@ namespace MoDoMania
 			this.BtnClrOpHCntMotor.UseVisualStyleBackColor = true;
 			this.BtnClrOpHCntMotor.Click += new System.EventHandler(this.BtnClrOpHCnt_Click);
 			// 
-			// label3
+			// LOpHCntPCBTitle
 			// 
-			this.label3.AutoSize = true;
-			this.label3.Location = new System.Drawing.Point(3, 69);
-			this.label3.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.label3.Name = "label3";
-			this.label3.Size = new System.Drawing.Size(47, 13);
-			this.label3.TabIndex = 49;
-			this.label3.Text = "PCB Std";
+			this.LOpHCntPCBTitle.AutoSize = true;
+			this.LOpHCntPCBTitle.Location = new System.Drawing.Point(3, 69);
+			this.LOpHCntPCBTitle.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.LOpHCntPCBTitle.Name = "LOpHCntPCBTitle";
+			this.LOpHCntPCBTitle.Size = new System.Drawing.Size(47, 13);
+			this.LOpHCntPCBTitle.TabIndex = 49;
+			this.LOpHCntPCBTitle.Text = "PCB Std";
 			// 
 			// LOpHCntMotor
 			// 
@@ -177,15 +177,15 @@ namespace MoDoMania
 			this.LOpHCntPCB.Text = "xx.xx.xxx";
 			this.LOpHCntPCB.TextAlign = System.Drawing.ContentAlignment.MiddleRight;
 			// 
-			// LDelOpHcnt
+			// LOpHCntMotorTitle
 			// 
-			this.LDelOpHcnt.AutoSize = true;
-			this.LDelOpHcnt.Location = new System.Drawing.Point(2, 49);
-			this.LDelOpHcnt.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
-			this.LDelOpHcnt.Name = "LDelOpHcnt";
-			this.LDelOpHcnt.Size = new System.Drawing.Size(53, 13);
-			this.LDelOpHcnt.TabIndex = 45;
-			this.LDelOpHcnt.Text = "Motor Std";
+			this.LOpHCntMotorTitle.AutoSize = true;
+			this.LOpHCntMotorTitle.Location = new System.Drawing.Point(2, 49);
+			this.LOpHCntMotorTitle.Margin = new System.Windows.Forms.Padding(2, 0, 2, 0);
+			this.LOpHCntMotorTitle.Name = "LOpHCntMotorTitle";
+			this.LOpHCntMotorTitle.Size = new System.Drawing.Size(53, 13);
+			this.LOpHCntMotorTitle.TabIndex = 45;
+			this.LOpHCntMotorTitle.Text = "Motor Std";
 			// 
 			// BtnNew
 			// 
@@ -749,10 +749,10 @@ namespace MoDoMania
 		private System.Windows.Forms.MenuStrip menuStrip1;
 		private System.Windows.Forms.ToolStripMenuItem fileToolStripMenuItem;
 		private System.Windows.Forms.ToolStripMenuItem loadToolStripMenuItem;
-		private System.Windows.Forms.Label LDelOpHcnt;
+		private System.Windows.Forms.Label LOpHCntMotorTitle;
 		private System.Windows.Forms.Label LOpHCntMotor;
 		private System.Windows.Forms.Label LOpHCntPCB;
-		private System.Windows.Forms.Label label3;
+		private System.Windows.Forms.Label LOpHCntPCBTitle;
 		private System.Windows.Forms.Button BtnClrOpHCntPCB;
 		private System.Windows.Forms.Button BtnClrOpHCntMotor;
 	}

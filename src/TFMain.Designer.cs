@@ -96,7 +96,7 @@ namespace MoDoMania
             this.SldFrq = new System.Windows.Forms.TrackBar();
             this.PSpeedSets = new System.Windows.Forms.Panel();
             this.BtnSynch = new System.Windows.Forms.Button();
-            this.BtnSpd = new System.Windows.Forms.Button();
+            this.BtnStop = new System.Windows.Forms.Button();
             this.TPGui = new System.Windows.Forms.TabPage();
             this.TPOffBehavior = new System.Windows.Forms.TabPage();
             this.UCOffPlayTimer = new MoDoMania.UserControls.UCValue();
@@ -689,7 +689,7 @@ namespace MoDoMania
             // 
             this.TPSpeed.Controls.Add(this.SldFrq);
             this.TPSpeed.Controls.Add(this.PSpeedSets);
-            this.TPSpeed.Controls.Add(this.BtnSpd);
+            this.TPSpeed.Controls.Add(this.BtnStop);
             this.TPSpeed.ImageIndex = 1;
             this.TPSpeed.Location = new System.Drawing.Point(8, 78);
             this.TPSpeed.Margin = new System.Windows.Forms.Padding(4, 6, 4, 6);
@@ -746,21 +746,21 @@ namespace MoDoMania
             this.BtnSynch.UseVisualStyleBackColor = true;
             this.BtnSynch.Click += new System.EventHandler(this.BtnSynch_Click);
             // 
-            // BtnSpd
+            // BtnStop
             // 
-            this.BtnSpd.Dock = System.Windows.Forms.DockStyle.Left;
-            this.BtnSpd.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Lime;
-            this.BtnSpd.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Yellow;
-            this.BtnSpd.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.BtnSpd.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.BtnSpd.Location = new System.Drawing.Point(4, 6);
-            this.BtnSpd.Margin = new System.Windows.Forms.Padding(4);
-            this.BtnSpd.Name = "BtnSpd";
-            this.BtnSpd.Size = new System.Drawing.Size(128, 492);
-            this.BtnSpd.TabIndex = 1;
-            this.BtnSpd.Text = "Stop";
-            this.BtnSpd.UseVisualStyleBackColor = true;
-            this.BtnSpd.Click += new System.EventHandler(this.BtnSpd_Click);
+            this.BtnStop.Dock = System.Windows.Forms.DockStyle.Left;
+            this.BtnStop.FlatAppearance.MouseDownBackColor = System.Drawing.Color.Lime;
+            this.BtnStop.FlatAppearance.MouseOverBackColor = System.Drawing.Color.Yellow;
+            this.BtnStop.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
+            this.BtnStop.Font = new System.Drawing.Font("Microsoft Sans Serif", 12F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
+            this.BtnStop.Location = new System.Drawing.Point(4, 6);
+            this.BtnStop.Margin = new System.Windows.Forms.Padding(4);
+            this.BtnStop.Name = "BtnStop";
+            this.BtnStop.Size = new System.Drawing.Size(128, 492);
+            this.BtnStop.TabIndex = 1;
+            this.BtnStop.Text = "Stop";
+            this.BtnStop.UseVisualStyleBackColor = true;
+            this.BtnStop.Click += new System.EventHandler(this.BtnStop_Click);
             // 
             // TPGui
             // 
@@ -1727,7 +1727,7 @@ namespace MoDoMania
         private UserControls.UCSpeedSetup UCSpd45;
         private UserControls.UCSpeedSetup UCSpd78;
         private System.Windows.Forms.Button BtnSynch;
-        private System.Windows.Forms.Button BtnSpd;
+        private System.Windows.Forms.Button BtnStop;
         private System.Windows.Forms.TabPage TPGui;
         private UserControls.UCValue UCKeyDelay;
         private UserControls.UCValue UCDimmDelay;

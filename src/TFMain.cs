@@ -460,7 +460,7 @@ namespace MoDoMania
             }
             UCGraf.Init(UCSpd16.Frq, UCSpd33.Frq, UCSpd45.Frq, UCSpd78.Frq);
         }
-        private void BtnSpd_Click(object sender, EventArgs e)
+        private void BtnStop_Click(object sender, EventArgs e)
         {
             // Stop sends frequency 0. Setting the slider also raises SldFrq_ValueChanged.
             SldFrq.Value = 0;

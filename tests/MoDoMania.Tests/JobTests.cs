@@ -193,7 +193,7 @@ namespace MoDoMania.Tests
             Assert.Equal(Convert.ToInt32(120000 / 33.33 * 45), Rig.Get<UCSpeedSetup>(f, "UCSpd45").Frq);
             Assert.Equal(Convert.ToInt32(120000 / 33.33 * 16.66), Rig.Get<UCSpeedSetup>(f, "UCSpd16").Frq);
 
-            Rig.Call(f, "BtnSpd_Click", null, EventArgs.Empty);
+            Rig.Call(f, "BtnStop_Click", null, EventArgs.Empty);
             Rig.Run(f, 10);
             Assert.Equal("0", Rig.Text(f, "TSSLFrqTrg"));
         }
