@@ -12,7 +12,7 @@ namespace MoDoMania
 		private TFCom _FCom; 
 		private int _SearchIdx = 0;
 		private int _SearchIdxMax = 0;
-		private string _Search4;
+		private string _LastSearch;
 		public string ActSerNo = "";
 		public long LocalOpHCntMotor = 0;
 		public long LocalOpHCntPCB = 0;
@@ -97,9 +97,9 @@ namespace MoDoMania
 			if (BtnPrev == sender) _SearchIdx = _SearchIdx > 1 ? _SearchIdx - 1 : 1;
 			if (BtnNext == sender) _SearchIdx++;
 			// Runs after the button checks, so new search text always restarts at the first hit.
-			if (_Search4 != TBFind.Text)
+			if (_LastSearch != TBFind.Text)
 			{
-				_Search4 = TBFind.Text;
+				_LastSearch = TBFind.Text;
 				_SearchIdx = 1;
 			}
 

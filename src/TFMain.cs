@@ -60,7 +60,7 @@ namespace MoDoMania
                 _SendMode = value;
             }
         }
-        private object _SychMaster = null;
+        private object _SynchMaster = null;
         private string _FileName = null;
         private int _SecTick;
         private int _OffTimer;
@@ -408,7 +408,7 @@ namespace MoDoMania
         {
             // All four speed editors share this Enter handler. The one entered becomes the master
             // for BtnSynch.
-            _SychMaster = sender;
+            _SynchMaster = sender;
             // SldFrq only accepts 0 to 400000, and assigning outside that range throws. A change
             // also raises SldFrq_ValueChanged.
             if (UCSpd16 == sender)
@@ -441,13 +441,13 @@ namespace MoDoMania
         {
             // -1 marks that no master was chosen. Only a positive ratio rescales the other speeds.
             double fact = -1;
-            if (_SychMaster == UCSpd16)
+            if (_SynchMaster == UCSpd16)
                 fact = UCSpd16.Frq / UCSpd16.Drz;
-            if (_SychMaster == UCSpd33)
+            if (_SynchMaster == UCSpd33)
                 fact = UCSpd33.Frq / UCSpd33.Drz;
-            if (_SychMaster == UCSpd45)
+            if (_SynchMaster == UCSpd45)
                 fact = UCSpd45.Frq / UCSpd45.Drz;
-            if (_SychMaster == UCSpd78)
+            if (_SynchMaster == UCSpd78)
                 fact = UCSpd78.Frq / UCSpd78.Drz;
             // For example, master 33 at 99000 with Drz 33.33 gives a ratio of about 2970.3. After
             // rounding, 45 becomes 133663, 78 becomes 231683 and 16 becomes 49485.
@@ -479,7 +479,7 @@ namespace MoDoMania
             SendCmd(1);
         }
         #endregion
-        #region Guy
+        #region Gui
         private void UCDimm_OnValueChanged(object sender, UserControls.ValueChangedEventArgs e)
         {
             TGenProps genProps = _Cfg.GenProps;
@@ -624,9 +624,9 @@ namespace MoDoMania
 
             // The status labels start as placeholders such as "xx.xx", so until the first status
             // line all three values become -1. Being equal, they start no blinking.
-            double tmp;
-            try { tmp = Convert.ToDouble(TSSLSpdTrg.Text); }
-            catch { tmp = -1; };
+            double spdTrg;
+            try { spdTrg = Convert.ToDouble(TSSLSpdTrg.Text); }
+            catch { spdTrg = -1; };
             int frqTrg;
             int frqAct;
             // Dynamic
@@ -636,7 +636,7 @@ namespace MoDoMania
             catch { frqAct = -1; };
             // Graf
             UCGraf.PaintGraf(frqTrg, frqAct);
-            SpdTrg = tmp;
+            SpdTrg = spdTrg;
             FrqAct = frqAct;
             FrqTrg = frqTrg;
 
@@ -693,30 +693,30 @@ namespace MoDoMania
         private int CheckStatus(string cmdstr)
         {
             int cmd = 0;
-            string[] tmp = cmdstr.Split(' ');
+            string[] fields = cmdstr.Split(' ');
             // Fields after the keyword are: 1 command echo, 2 set index from 0, 3 pickup index
             // from 0, 4 speed times 100, 5 target frequency, 6 actual frequency, 7 dynamic, 8 and
             // 9 the local motor and PCB hour counts.
-            if (10 <= tmp.Length)
+            if (10 <= fields.Length)
             {
-                cmd = Convert.ToInt32(tmp[1]);
-                Set = Convert.ToInt16(tmp[2].Trim());
+                cmd = Convert.ToInt32(fields[1]);
+                Set = Convert.ToInt16(fields[2].Trim());
                 // Changing this text raises TSLSet_TextChanged, which reloads the form from _Cfg
                 // for the new set.
                 TSLSet.Text = "Set " + (Set + 1).ToString();    // for visible order 1 ... 3
-                Needle = Convert.ToInt16(tmp[3].Trim());
+                Needle = Convert.ToInt16(fields[3].Trim());
 
                 // For example, field 4 "3333" is shown as 33.33 and lights the 33 button through
                 // Speed.
-                double spd = Convert.ToDouble(tmp[4]) / 100;
-                Speed = Convert.ToInt16(tmp[4]);
+                double spd = Convert.ToDouble(fields[4]) / 100;
+                Speed = Convert.ToInt16(fields[4]);
 
                 TSSLSpdTrg.Text = spd.ToString("F2");
-                TSSLFrqTrg.Text = tmp[5].Trim();
-                TSSLFrqAct.Text = tmp[6].Trim();
-                TSSLFrqAcc.Text = tmp[7].Trim();
-                FIds.LocalOpHCntMotor = Convert.ToInt32(tmp[8].Trim());
-                FIds.LocalOpHCntPCB = Convert.ToInt32(tmp[9].Trim());
+                TSSLFrqTrg.Text = fields[5].Trim();
+                TSSLFrqAct.Text = fields[6].Trim();
+                TSSLFrqAcc.Text = fields[7].Trim();
+                FIds.LocalOpHCntMotor = Convert.ToInt32(fields[8].Trim());
+                FIds.LocalOpHCntPCB = Convert.ToInt32(fields[9].Trim());
                 FIds.ReadForm();
                 FIds.UpdateForm();
 
@@ -763,13 +763,13 @@ namespace MoDoMania
                     UpdateOpHCnt();
                 }
             }
-            return tmp.Length;
+            return fields.Length;
         }
-        private void SendCmd(int cmd, bool cueforce = false)
+        private void SendCmd(int cmd, bool queueForce = false)
         {
-            // The d3 format pads to three digits, so cmd 1 becomes "<Cmd001:>". cueforce uses
+            // The d3 format pads to three digits, so cmd 1 becomes "<Cmd001:>". queueForce uses
             // AddToSend instead of AddUniqueToSend.
-            if (false == cueforce)
+            if (false == queueForce)
                 FCom.AddUniqueToSend("<Cmd" + cmd.ToString("d3") + ":>");
             else
                 FCom.AddToSend("<Cmd" + cmd.ToString("d3") + ":>");
