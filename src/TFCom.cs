@@ -112,7 +112,7 @@ namespace MoDoMania
 
         private void SPCom_DataReceived(object sender, SerialDataReceivedEventArgs e)
         {
-            string rec = SPCom.ReadExisting().ToString();
+            string rec = SPCom.ReadExisting();
             lock (_RecLock) _RecBuf += rec;
         }
 
@@ -164,7 +164,7 @@ namespace MoDoMania
         #region Private Function
 
         /// <summary>
-        /// Retuns last receive fromt Receive Text buffer
+        /// Returns last receive from Receive Text buffer
         /// and remove it from buffer.
         /// Use only "<" ">" encoded string format
         /// </summary>
@@ -246,7 +246,7 @@ namespace MoDoMania
 
                     int count = send.Length;
                     CheckSum = 0;
-                    while (0 < count) CheckSum += (int)send[--count] & 0xff;
+                    while (0 < count) CheckSum += send[--count] & 0xff;
 
                     // Commands containing "Cmd001:" wait 15 ticks (750 ms). All others wait 50
                     // ticks (2.5 s).
@@ -292,7 +292,7 @@ namespace MoDoMania
             try { SPCom.Open(); }
             catch { 
             // If opening fails, the port stays closed and commands go to the simulator.
-            System.Windows.Forms.MessageBox.Show("Serial Port (USB) not connected");
+            MessageBox.Show("Serial Port (USB) not connected");
             }
         }
         #endregion

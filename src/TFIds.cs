@@ -8,7 +8,7 @@ namespace MoDoMania
 {
 	public partial class TFIds : Form
 	{
-		private MoDoMania.Types.TDBIDs _DBIds = new MoDoMania.Types.TDBIDs();
+		private TDBIDs _DBIds = new TDBIDs();
 		private TFCom _FCom; 
 		private int _SearchIdx = 0;
 		private int _SearchIdxMax = 0;
@@ -168,14 +168,12 @@ namespace MoDoMania
 
 		string Sec2TimeString(long sec)
 		{
-			string s = "";
 			int h = (int)(sec / 3600);
-			int min = (int)(sec % 3600);
-			int m = (int)(min / 60);
-			int sc = (int)(min % 60);
+			int rest = (int)(sec % 3600);
+			int m = rest / 60;
+			int sc = rest % 60;
 
-			s = h.ToString("0") + ":" + m.ToString("00") + ":" + sc.ToString("00");
-			return s;
+			return h.ToString("0") + ":" + m.ToString("00") + ":" + sc.ToString("00");
 		}
 	}
 }

@@ -398,7 +398,7 @@ namespace MoDoMania
             {
                 // Every tab change sends the same key code as the Off button, followed by a status
                 // request.
-                FCom.AddToSend("<Cmd900: " + 64.ToString() + ">");
+                FCom.AddToSend("<Cmd900: 64>");
                 FCom.AddToSend("<Cmd001:>");
             }
         }
@@ -540,7 +540,7 @@ namespace MoDoMania
             // Fields are not limited per unit, so 90 minutes gives 5400 s, shown as 00:01:30:00. A
             // field that fails to parse stops the sum there and keeps what was summed so far. If
             // the days field fails, the old value stays.
-            if (13 == e.KeyValue)
+            if (Keys.Enter == e.KeyCode)
             {
                 try
                 {
@@ -650,7 +650,7 @@ namespace MoDoMania
             // enabled.
             if ((frqTrg != frqAct) || UCGraf.Enable)
                 SendCmd(1);
-            if (("TPOpHCnt" == TCSetup.SelectedTab.Name)
+            if ((TPOpHCnt == TCSetup.SelectedTab)
                 && (0 == _SecTick))
             {
                 SendCmd(2);

@@ -122,15 +122,13 @@ namespace MoDoMania.UserControls
         //
         string  Sec2TimeString(long sec)
         {
-            string  ret     = "";
             // Hours are neither padded nor capped: 3725 s gives "1:02:05".
             int     hr      = (int)(sec / 3600);
-            int     ms      = (int)(sec % 3600);
-            int     mm      = (int)(ms / 60);
-            int     ss      = (int)(ms % 60);
+            int     rest    = (int)(sec % 3600);
+            int     mm      = rest / 60;
+            int     ss      = rest % 60;
 
-            ret             = hr.ToString("0") + ":" + mm.ToString("00") + ":" + ss.ToString("00");
-            return ret;
+            return hr.ToString("0") + ":" + mm.ToString("00") + ":" + ss.ToString("00");
         }
     }
 }
